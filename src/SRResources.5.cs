@@ -491,7 +491,7 @@ public sealed partial class SRResources
     /// <summary>
     /// Same layout as StarReports, holding six avatar prefabs at indexes 0 to 5.
     /// </summary>
-    public sealed class IAPAvatar
+    public sealed partial class IAPAvatar
     {
         IAPAvatar() { }
 
