@@ -1,17 +1,6 @@
-using UnityEngine;
-
 /// <summary>
-/// The detector marker over a star in its band.
+/// The detector marker over a star in its band; it plays its particles as a hint marker does.
 /// </summary>
-public class UIDetectorLockCtrl : MonoBehaviour
+public class UIDetectorLockCtrl : UIStarHintController
 {
-    public ParticleSystem particle;
-
-    public void PlayParticle(bool isPlay)
-    {
-        if (isPlay)
-            particle.Play();
-        else
-            particle.Stop();
-    }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The hint marker over a locked star.
+/// The hint marker over a locked star, playing or stopping its particles.
 /// </summary>
 public class UIStarHintController : MonoBehaviour
 {

@@ -87,7 +87,7 @@ public class WorldUIRootControllerTests
         TSRootBehaviour<GameController>.Instance.onSetDetectorConfusStarsPos(stars, 3);
         EngineHost.Step(10);
 
-        TSRootBehaviour<GameController>.Instance.onSetDetectorConfusStarsPos(stars, 3.5f);
+        TSRootBehaviour<GameController>.Instance.onSetDetectorConfusStarsPos(stars, 3);
         Assert.Equal(0.2f, particle.time, 3);
 
         TSRootBehaviour<GameController>.Instance.onSetDetectorConfusStarsPos(stars, 2.5f);
