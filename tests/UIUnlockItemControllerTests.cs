@@ -128,10 +128,10 @@ public class UIUnlockItemControllerTests
 
         Assert.True(null == unlock);
         Assert.True(null != talk);
-        Assert.Same(Rows(talk), EventSystem.current.currentSelectedGameObject);
+        Assert.Same(FirstRow(talk), EventSystem.current.currentSelectedGameObject);
     }
 
-    private static GameObject Rows(UITalkController talk)
+    private static GameObject FirstRow(UITalkController talk)
     {
         return talk.talkItemGrid.GetChild(0).gameObject;
     }
