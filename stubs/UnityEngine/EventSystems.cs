@@ -52,7 +52,7 @@ namespace UnityEngine.EventSystems
     {
         private GameObject selected;
 
-        public static EventSystem current { get; set; }
+        public static EventSystem current { get; private set; }
 
         public GameObject currentSelectedGameObject
         {

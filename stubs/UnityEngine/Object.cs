@@ -73,13 +73,12 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Copies a game object (or a component's game object) with its children, components and
-        /// serialized fields under parent, keeping local values; references inside the copied tree
-        /// point at the copies.
+        /// Copies a game object with its children, components and serialized fields under parent,
+        /// keeping local values; references inside the copied tree point at the copies.
         /// </summary>
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
-            GameObject source = original is Component component ? component.gameObject : original as GameObject;
+            GameObject source = original as GameObject;
             Dictionary<Object, Object> map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
             GameObject copy = CopyTree(source, map);
             foreach (KeyValuePair<Object, Object> pair in map)
@@ -89,7 +88,7 @@ namespace UnityEngine
             }
             copy.name = source.name + "(Clone)";
             copy.transform.SetParent(parent, false);
-            return original is GameObject ? copy as T : map[original] as T;
+            return copy as T;
         }
 
         /// <summary>
@@ -173,10 +172,6 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         internal bool active = true;
         internal bool isAsset;
-
-        public GameObject() : this("New Game Object")
-        {
-        }
 
         /// <summary>
         /// Naming RectTransform among the components gives the object a RectTransform.
@@ -356,7 +351,6 @@ namespace UnityEngine
         public Transform parent
         {
             get { return parentTransform; }
-            set { SetParent(value, true); }
         }
 
         public Vector3 position
@@ -365,7 +359,7 @@ namespace UnityEngine
             set { localPosition = ReferenceEquals(parentTransform, null) ? value : parentTransform.InverseTransformPoint(value); }
         }
 
-        public Vector3 lossyScale
+        private Vector3 lossyScale
         {
             get { return ReferenceEquals(parentTransform, null) ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale); }
         }
@@ -398,7 +392,7 @@ namespace UnityEngine
                 newParent.children.Add(this);
         }
 
-        public Vector3 TransformPoint(Vector3 point)
+        private Vector3 TransformPoint(Vector3 point)
         {
             Vector3 local = Vector3.Scale(localScale, point) + localPosition;
             return ReferenceEquals(parentTransform, null) ? local : parentTransform.TransformPoint(local);
