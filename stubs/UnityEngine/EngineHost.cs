@@ -24,14 +24,7 @@ namespace UnityEngine
         /// </summary>
         public static GameObject NewPrefab(string name, params Type[] components)
         {
-            GameObject prefab = new GameObject(name, Array.IndexOf(components, typeof(RectTransform)) >= 0);
-            prefab.isAsset = true;
-            foreach (Type type in components)
-            {
-                if (type != typeof(RectTransform))
-                    prefab.AddComponent(type);
-            }
-            return prefab;
+            return new GameObject(name, components, true);
         }
 
         /// <summary>
@@ -88,14 +81,15 @@ namespace UnityEngine
                     (component as AudioSource)?.Advance(Time.fixedDeltaTime);
                     (component as ParticleSystem)?.Advance(Time.fixedDeltaTime);
                 }
-                foreach (MonoBehaviour behaviour in Scripts(components))
+                List<MonoBehaviour> scripts = Scripts(components);
+                foreach (MonoBehaviour behaviour in scripts)
                 {
                     if (behaviour.started || !behaviour.enabledNow)
                         continue;
                     behaviour.started = true;
                     Send(behaviour, "Start");
                 }
-                foreach (MonoBehaviour behaviour in Scripts(components))
+                foreach (MonoBehaviour behaviour in scripts)
                 {
                     if (behaviour.enabledNow)
                         Send(behaviour, "FixedUpdate");

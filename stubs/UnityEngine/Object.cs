@@ -176,8 +176,16 @@ namespace UnityEngine
         /// <summary>
         /// Naming RectTransform among the components gives the object a RectTransform.
         /// </summary>
-        public GameObject(string name, params Type[] components) : this(name, Array.IndexOf(components, typeof(RectTransform)) >= 0)
+        public GameObject(string name, params Type[] components) : this(name, components, false)
         {
+        }
+
+        /// <summary>
+        /// An asset is outside the scene: its scripts get no messages until it is instantiated.
+        /// </summary>
+        internal GameObject(string name, Type[] components, bool asset) : this(name, Array.IndexOf(components, typeof(RectTransform)) >= 0)
+        {
+            isAsset = asset;
             foreach (Type type in components)
             {
                 if (type != typeof(RectTransform))
