@@ -108,7 +108,7 @@ public sealed partial class SRResources
         TypeSafeUtil.UnloadAll(GetContents());
     }
 
-    private void UnloadAllRecursive()
+    public static void UnloadAllRecursive()
     {
         TypeSafeUtil.UnloadAll(GetContentsRecursive());
     }

@@ -88,7 +88,7 @@ public sealed partial class LoFiPalettes
 		TypeSafeUtil.UnloadAll(GetContents());
 	}
 	/// <summary>Unloads all resources in this location and its children without destroying references</summary>
-	private void UnloadAllRecursive()
+	public static void UnloadAllRecursive()
 	{
 		TypeSafeUtil.UnloadAll(GetContentsRecursive());
 	}
@@ -273,7 +273,7 @@ public sealed partial class LoFiPalettes
 		}
 
 		/// <summary>Unloads all resources in this location and its children without destroying references</summary>
-		private void UnloadAllRecursive()
+		public static void UnloadAllRecursive()
 		{
 			TypeSafeUtil.UnloadAll(GetContentsRecursive());
 		}

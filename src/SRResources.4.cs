@@ -207,7 +207,7 @@ public sealed partial class SRResources {
         /// <summary>
         /// Unloads all items of all folders and their sub folders recursively.
         /// </summary>
-        private void UnloadAllRecursive() {
+        public static void UnloadAllRecursive() {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
         /// <summary>
@@ -465,7 +465,7 @@ public sealed partial class SRResources {
             /// <summary>
             /// Unloads all items of all folders and their sub folders recursively.
             /// </summary>
-            private void UnloadAllRecursive() {
+            public static void UnloadAllRecursive() {
                 TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
             }
             /// <summary>
@@ -797,7 +797,7 @@ public sealed partial class SRResources {
         /// <summary>
         /// Unloads all items of all folders and their sub folders recursively.
         /// </summary>
-        private void UnloadAllRecursive() {
+        public static void UnloadAllRecursive() {
             TypeSafe.TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
     }

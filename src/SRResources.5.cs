@@ -483,7 +483,7 @@ public sealed partial class SRResources
         /// Goes through the recursive list, which here holds the same entries as the direct one. It
         /// therefore covers the same set as UnloadAll.
         /// </summary>
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -578,7 +578,7 @@ public sealed partial class SRResources
         /// Covers the same six entries as UnloadAll, because the recursive list matches the direct
         /// one here.
         /// </summary>
-        void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }

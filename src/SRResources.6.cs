@@ -112,7 +112,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -214,7 +214,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -285,7 +285,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -362,7 +362,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -456,7 +456,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -543,7 +543,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -615,7 +615,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -692,7 +692,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
 
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }

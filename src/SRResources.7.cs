@@ -118,7 +118,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
         
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -224,7 +224,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
         
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }
@@ -309,7 +309,7 @@ public sealed partial class SRResources
             TypeSafeUtil.UnloadAll(GetContents());
         }
         
-        private void UnloadAllRecursive()
+        public static void UnloadAllRecursive()
         {
             TypeSafeUtil.UnloadAll(GetContentsRecursive());
         }

@@ -36,6 +36,12 @@ public class TypeSafeListsTests
 
         Assert.False(SRResources.LoFiPalettes.GameBoy.IsLoaded);
         Assert.True(SRResources.SpaceStars.z_old.Star_001.IsLoaded);
+
+        SRResources.LoFiPalettes.GameBoy.Load();
+        SRResources.UnloadAllRecursive();
+
+        Assert.False(SRResources.LoFiPalettes.GameBoy.IsLoaded);
+        Assert.False(SRResources.SpaceStars.z_old.Star_001.IsLoaded);
     }
 
     [Fact]
