@@ -37,9 +37,7 @@ public static class SceneBuilder
 
         WorldUIRootController worldUI = new GameObject("WorldUIRoot", typeof(WorldUIRootController)).GetComponent<WorldUIRootController>();
         worldUI.hintLockPrefab = MarkerPrefab("HintLock", typeof(UIStarHintController));
-        worldUI.hintLockPrefab.GetComponent<UIStarHintController>().particle = worldUI.hintLockPrefab.GetComponentsInChildren<ParticleSystem>()[0];
         worldUI.detectLockPerfab = MarkerPrefab("DetectLock", typeof(UIDetectorLockCtrl));
-        worldUI.detectLockPerfab.GetComponent<UIDetectorLockCtrl>().particle = worldUI.detectLockPerfab.GetComponentsInChildren<ParticleSystem>()[0];
 
         EngineHost.Place("Prefabs/UITalk", TalkPrefab());
         EngineHost.Place("LoFiPalettes/GameBoy", new Texture2D { name = "GameBoy" });
@@ -110,10 +108,13 @@ public static class SceneBuilder
         return root;
     }
 
+    /// <summary>
+    /// A marker prefab of either kind, its particles wired to the child that holds them.
+    /// </summary>
     private static GameObject MarkerPrefab(string name, Type marker)
     {
         GameObject root = EngineHost.NewPrefab(name, marker);
-        Child(root, "Particle", typeof(ParticleSystem));
+        root.GetComponent<UIStarHintController>().particle = Child(root, "Particle", typeof(ParticleSystem)).GetComponent<ParticleSystem>();
         return root;
     }
 
