@@ -99,10 +99,9 @@ public class WorldUIRootController : MonoBehaviour {
             if (isShow && null != showList[i].starBase && !showList[i].starBase.isOwn)
             {
                 uis[i].gameObject.SetActive(true);
-                UIStarHintController starHintController = uis[i];
-                if (null != starHintController)
+                if (null != uis[i])
                 {
-                    starHintController.PlayParticle(true);
+                    uis[i].PlayParticle(true);
                 }
             }
             else
